@@ -1,0 +1,16 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zaltavan.FM.Accounts
+{
+    /// <summary>
+    /// Relation search; a null MasterId, SlaveId or RelationType leaves that field unfiltered.
+    /// </summary>
+    public class GetAccountBookRelationsInput : PagedAndSortedResultRequestDto
+    {
+        public string? FilterText { get; set; }
+        public Guid? MasterId { get; set; }
+        public Guid? SlaveId { get; set; }
+        public AccountBookRelationType? RelationType { get; set; }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zaltavan.FM.Accounts;
+
+/// <summary>
+/// Statement search over dates, balances and totals, each with optional range bounds.
+/// </summary>
+public class GetStatementsInput : PagedAndSortedResultRequestDto
+{
+    public string? FilterText { get; set; }
+    public string? Name { get; set; }
+    public string? Alias { get; set; }
+    public string? DisplayName { get; set; }
+    public DateTime? CheckingDateTimeMin { get; set; }
+    public DateTime? CheckingDateTimeMax { get; set; }
+    public DateTime? BeginTimeMin { get; set; }
+    public DateTime? BeginTimeMax { get; set; }
+    public DateTime? EndTimeMin { get; set; }
+    public DateTime? EndTimeMax { get; set; }
+    public string? SerialNumber { get; set; }
+    public string? Currency { get; set; }
+    public decimal? BeginningBalanceMin { get; set; }
+    public decimal? BeginningBalanceMax { get; set; }
+    public decimal? EndingBalanceMin { get; set; }
+    public decimal? EndingBalanceMax { get; set; }
+    public decimal? IncomeTotalMin { get; set; }
+    public decimal? IncomeTotalMax { get; set; }
+    public decimal? ExpenseTotalMin { get; set; }
+    public decimal? ExpenseTotalMax { get; set; }
+    public decimal? BalanceMin { get; set; }
+    public decimal? BalanceMax { get; set; }
+    /// <summary>
+    /// The nullable enums let a search skip filtering by type or result.
+    /// </summary>
+    public StatementType? StatementType { get; set; }
+    public StatementResult? StatementResult { get; set; }
+    public string? ResultRemark { get; set; }
+    public string? Description { get; set; }
+    public DateTime? StatementDateMin { get; set; }
+    public DateTime? StatementDateMax { get; set; }
+}

@@ -1,0 +1,26 @@
+using Microsoft.AspNetCore.Authorization;
+using System;
+using System.Threading.Tasks;
+using Zaltavan.FM.Permissions;
+using Volo.Abp.Application.Dtos;
+using Volo.Abp.Application.Services;
+
+namespace Zaltavan.FM.Accounts;
+
+/// <summary>
+/// Plain CRUD over links between account books.
+/// </summary>
+public interface IAccountBookRelationsAppService : IApplicationService
+{
+    
+    Task<PagedResultDto<AccountBookRelationDto>> GetListAsync(GetAccountBookRelationsInput input);
+
+    Task<AccountBookRelationDto> GetAsync(Guid id);
+
+    Task DeleteAsync(Guid id);
+
+    Task<AccountBookRelationDto> CreateAsync(AccountBookRelationCreateDto input);
+
+    Task<AccountBookRelationDto> UpdateAsync(Guid id, AccountBookRelationUpdateDto input);
+
+}

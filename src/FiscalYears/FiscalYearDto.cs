@@ -1,0 +1,18 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zaltavan.FM.FiscalYears;
+
+/// <summary>
+/// Fiscal year as returned to clients, including audit fields.
+/// </summary>
+public class FiscalYearDto : AuditedEntityDto<Guid>
+{
+    public string Name { get; set; }
+    public string? Alias { get; set; }
+    public string? DisplayName { get; set; }
+    public string? Code { get; set; }
+    public DateTime StartDate { get; set; }
+    public DateTime EndDate { get; set; }
+    public bool IsActive { get; set; }
+}

@@ -1,0 +1,22 @@
+using Volo.Abp.Application.Dtos;
+
+namespace Zaltavan.FM.Payments;
+
+/// <summary>
+/// Each filter is optional. A null filter is not applied. A Min/Max pair limits a range of values.
+/// </summary>
+public class GetPaymentMethodsInput : PagedAndSortedResultRequestDto
+{
+    public string? FilterText { get; set; }
+
+    public string? Name { get; set; }
+    public string? Alias { get; set; }
+    public string? DisplayName { get; set; }
+    public string? Description { get; set; }
+    public decimal? AdditionalFeeMin { get; set; }
+    public decimal? AdditionalFeeMax { get; set; }
+    public bool? AdditionalFeeByPercentage { get; set; }
+    public int? DisplayOrderMin { get; set; }
+    public int? DisplayOrderMax { get; set; }
+    public bool? IsActive { get; set; }
+}
