@@ -1,0 +1,9 @@
+// Stand-in for the application contracts module of Volo.Abp.TextTemplateManagement (not served here): an empty module, since a
+// contracts library has nothing for it to do.
+using Volo.Abp.Modularity;
+
+namespace Volo.Abp.TextTemplateManagement;
+
+public class TextTemplateManagementApplicationContractsModule : AbpModule
+{
+}
