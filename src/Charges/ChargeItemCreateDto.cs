@@ -10,7 +10,7 @@ namespace Zaltavan.FM.Charges;
 public class ChargeItemCreateDto
 {
     [Required] [StringLength(128)] public string Name { get; set; }
-    [StringLength(128)] public string Alias { get; set; }
+    [StringLength(128)] public string? Alias { get; set; }
     [StringLength(128)] public string? SerialNumber { get; set; }
     public DateTime ChargeDate { get; set; }
     public decimal Accrued { get; set; }

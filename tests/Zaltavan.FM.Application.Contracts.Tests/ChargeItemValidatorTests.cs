@@ -3,6 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using FluentValidation;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.Abstractions;
+using Microsoft.AspNetCore.Mvc.ModelBinding.Validation;
+using Microsoft.AspNetCore.Routing;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 using Zaltavan.FM.Charges;
@@ -50,6 +55,21 @@ public class ChargeItemValidatorTests
         Assert.Equal(nameof(ChargeItemUpdateDto.Name),
             Assert.Single(AnnotationErrors(new ChargeItemUpdateDto { Name = new string('x', 129) })));
         Assert.Empty(AnnotationErrors(new ChargeItemCreateDto { Name = new string('x', 128) }));
+    }
+
+    [Fact]
+    public void Model_validation_accepts_a_created_charge_item_without_an_alias()
+    {
+        var services = new ServiceCollection().AddLogging();
+        services.AddMvcCore().AddDataAnnotations();
+        using var provider = services.BuildServiceProvider();
+        var context = new ActionContext(new DefaultHttpContext { RequestServices = provider }, new RouteData(),
+            new ActionDescriptor());
+
+        provider.GetRequiredService<IObjectModelValidator>()
+            .Validate(context, null, string.Empty, new ChargeItemCreateDto { Name = "Rent" });
+
+        Assert.True(context.ModelState.IsValid, string.Join(", ", context.ModelState.Keys));
     }
 
     private static IEnumerable<string> AnnotationErrors(object input)
