@@ -39,12 +39,12 @@ public class StatementCreateDto
     /// Defaults to the first declared member of the enum, so reordering StatementType's members
     /// changes what a new statement gets when the caller omits it.
     /// </summary>
-    public StatementType StatementType { get; set; } = ((StatementType[])Enum.GetValues(typeof(StatementType)))[0];
+    public StatementType StatementType { get; set; } = Enum.GetValues<StatementType>()[0];
     /// <summary>
     /// Same rule for StatementResult: the first declared member becomes the default, so its
     /// declaration order is part of this contract.
     /// </summary>
-    public StatementResult StatementResult { get; set; } = ((StatementResult[])Enum.GetValues(typeof(StatementResult)))[0];
+    public StatementResult StatementResult { get; set; } = Enum.GetValues<StatementResult>()[0];
     [StringLength(256)]
     public string? ResultRemark { get; set; }
     [StringLength(256)]
